@@ -76,8 +76,8 @@ namespace DorveBex.Entity.Main
 
 		/// <summary>
 		/// The database assigns ID on insert, and AutoSync copies it back into the object after
-		/// SubmitChanges; a value set before insert is not sent. Once the object is tracked,
-		/// changing ID throws, because ID defines the object's identity.
+		/// SubmitChanges; a value set before insert is not sent. Once the object is tracked, a
+		/// changed ID makes SubmitChanges throw, because ID defines the object's identity.
 		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int ID

@@ -42,8 +42,8 @@ namespace DorveBex.Entity.Main
 		}
 
 		/// <summary>
-		/// This ID is an int, unlike the long IDs used elsewhere. Before insert it is 0, and the
-		/// identity value is read back after submit.
+		/// This ID is an int, as on EBank and EUserFinance, while the other E tables use long IDs.
+		/// Before insert it is 0, and the identity value is read back after submit.
 		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int ID
